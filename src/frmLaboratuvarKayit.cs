@@ -30,7 +30,7 @@ namespace LorsaFen
             tblLaboratuvarKayitTableAdapter.Fill(quavirixDataSet.tblLaboratuvarKayit);
 
             #region Hasta yoksa düzenle butonu pasif yapılıyor
-                if (quavirixDataSet.tblRecete.Rows.Count == 0)
+                if (quavirixDataSet.tblLaboratuvarKayit.Rows.Count == 0)
                     barBtnDuzenle.Enabled = false;
             #endregion
         }
@@ -142,7 +142,7 @@ namespace LorsaFen
         {
             Yenile();
             #region Hasta yoksa düzenle butonu pasif yapılıyor
-                if (quavirixDataSet.tblRecete.Rows.Count == 0)
+                if (quavirixDataSet.tblLaboratuvarKayit.Rows.Count == 0)
                     barBtnDuzenle.Enabled = false;
                 else
                     barBtnDuzenle.Enabled = true;
