@@ -26,7 +26,7 @@ namespace LorsaFen
     /// <summary>
     /// The tooth chart: the 32 permanent teeth, upper jaw above and lower jaw below, numbered as
     /// FDI does (18 to 11 and 21 to 28, 48 to 41 and 31 to 38). A click on a tooth toggles it in
-    /// SeciliDisler, the chosen teeth's numbers joined by commas in chart order.
+    /// SeciliDisler, the chosen teeth's numbers in ascending order joined by commas.
     /// </summary>
     public class DisPaneli : UserControl
     {
@@ -48,6 +48,7 @@ namespace LorsaFen
         {
             // The tooth pictures are missing art; a blank one stands in for each.
             Bitmap bosResim = new Bitmap(1, 1);
+            SuspendLayout();
             for (int i = 0; i < Disler.Length; i++)
             {
                 DisButton dis = new DisButton();
@@ -60,6 +61,7 @@ namespace LorsaFen
                 disButonlari.Add(Disler[i], dis);
                 Controls.Add(dis);
             }
+            ResumeLayout();
         }
 
         /// <summary>
@@ -87,21 +89,16 @@ namespace LorsaFen
 
         private void dis_Click(object sender, EventArgs e)
         {
-            int disNo = (int)((DisButton)sender).Tag;
+            string disNo = ((DisButton)sender).Tag.ToString();
             List<string> secili = new List<string>(SeciliDisler.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
-            bool seciliMi = !secili.Remove(disNo.ToString());
+            bool seciliMi = !secili.Remove(disNo);
             if (seciliMi)
-                secili.Add(disNo.ToString());
-            List<string> sirali = new List<string>();
-            foreach (int dis in Disler)
-            {
-                if (secili.Contains(dis.ToString()))
-                    sirali.Add(dis.ToString());
-            }
-            SeciliDisler = string.Join(",", sirali);
+                secili.Add(disNo);
+            secili.Sort();
+            SeciliDisler = string.Join(",", secili);
             Yenile();
             if (OnDisClick != null)
-                OnDisClick(this, new DisEventArgs(disNo, seciliMi));
+                OnDisClick(this, new DisEventArgs(int.Parse(disNo), seciliMi));
         }
 
         private void dis_Paint(object sender, PaintEventArgs e)

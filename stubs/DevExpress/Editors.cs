@@ -6,7 +6,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
-using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.Utils;
@@ -199,9 +198,6 @@ namespace DevExpress.XtraEditors
         /// when the handle is created, since some forms set them without BeginInit/EndInit.
         /// </summary>
         protected virtual void ApplyProperties() { }
-
-        /// <summary>Text for a value: empty for null, otherwise formatted by DisplayFormat.</summary>
-        protected static string FormatValue(object value, FormatInfo format) => format.Format(value);
     }
 
     public class TextEdit : BaseEdit
@@ -236,7 +232,7 @@ namespace DevExpress.XtraEditors
         protected override void ShowValue(object value)
         {
             emptyValue = value == null || value is string ? "" : null;
-            Box.Text = FormatValue(value, Properties.DisplayFormat);
+            Box.Text = Properties.DisplayFormat.Format(value);
         }
 
         void BoxTextChanged(object sender, EventArgs e)
@@ -252,6 +248,7 @@ namespace DevExpress.XtraEditors
         public MemoEdit()
         {
             Box.Multiline = true;
+            Box.AutoSize = false;
             Box.AcceptsReturn = true;
             Box.ScrollBars = ScrollBars.Vertical;
         }
@@ -341,7 +338,7 @@ namespace DevExpress.XtraEditors
             int index = IndexOf(value);
             combo.SelectedIndex = index;
             if (index < 0)
-                combo.Text = FormatValue(value, Properties.DisplayFormat);
+                combo.Text = Properties.DisplayFormat.Format(value);
         }
 
         protected override void ApplyProperties() => ShowCurrentValue();
@@ -398,7 +395,7 @@ namespace DevExpress.XtraEditors
         {
             Size = new Size(100, 20);
             AddInner(combo);
-            combo.DropDown += (s, e) => LoadRows();
+            combo.DropDown += (s, e) => { LoadRows(); if (showingNullText) ShowText(""); };
             combo.SelectedIndexChanged += ComboSelectedIndexChanged;
             combo.TextChanged += ComboTextChanged;
             combo.Enter += (s, e) => { if (showingNullText) ShowText(""); };
@@ -563,64 +560,40 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A date and time editor: EditValue is a DateTime, or null when the box is unticked.</summary>
+    /// <summary>
+    /// A date and time editor: a box showing EditValue by DisplayFormat ("g" when none). Typed
+    /// text that reads as a date sets EditValue to it; empty or unreadable text gives null.
+    /// </summary>
     public class DateEdit : BaseEdit
     {
-        readonly DateTimePicker picker = new DateTimePicker();
+        readonly TextBox box = new TextBox();
 
         public DateEdit()
         {
             Size = new Size(100, 20);
-            picker.Format = DateTimePickerFormat.Custom;
-            picker.ShowCheckBox = true;
-            AddInner(picker);
-            picker.ValueChanged += PickerValueChanged;
-            Properties.Changed += (s, e) => ApplyProperties();
-            ApplyProperties();
-            SetEditValue(null, true);
+            AddInner(box);
+            box.TextChanged += (s, e) => { if (!Updating) SetEditValue(box.Text, false); };
+            box.Leave += (s, e) => { Updating = true; ShowValue(EditValue); Updating = false; };
         }
 
         public RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
 
-        protected override void ApplyProperties()
-        {
-            DateTimeFormatInfo info = CultureInfo.CurrentCulture.DateTimeFormat;
-            string format = Properties.DisplayFormat.FormatString;
-            if (format == "d")
-                picker.CustomFormat = info.ShortDatePattern;
-            else if (format == "" || format == "g")
-                picker.CustomFormat = info.ShortDatePattern + " " + info.ShortTimePattern;
-            else
-                picker.CustomFormat = format;
-        }
-
         protected override object ConvertValue(object value)
         {
-            if (value == null || value == DBNull.Value || value is DateTime)
-                return value == DBNull.Value ? null : value;
+            if (value is DateTime)
+                return value;
             if (value is string text)
                 return DateTime.TryParse(text, out DateTime date) ? (object)date : null;
+            if (value == null || value == DBNull.Value)
+                return null;
             try { return Convert.ToDateTime(value); }
             catch (Exception) { return null; }
         }
 
         protected override void ShowValue(object value)
         {
-            if (value is DateTime date)
-            {
-                if (date < picker.MinDate) date = picker.MinDate;
-                if (date > picker.MaxDate) date = picker.MaxDate;
-                picker.Value = date;
-                picker.Checked = true;
-            }
-            else
-                picker.Checked = false;
-        }
-
-        void PickerValueChanged(object sender, EventArgs e)
-        {
-            if (!Updating)
-                SetEditValue(picker.Checked ? (object)picker.Value : null, false);
+            string format = Properties.DisplayFormat.FormatString;
+            box.Text = value is DateTime date ? date.ToString(format.Length > 0 ? format : "g") : "";
         }
     }
 
@@ -702,7 +675,8 @@ namespace DevExpress.XtraEditors
             swatch.BorderStyle = BorderStyle.FixedSingle;
             Controls.Add(swatch);
             chooseButton.Dock = DockStyle.Right;
-            chooseButton.Width = 22;
+            chooseButton.Width = 24;
+            chooseButton.Padding = Padding.Empty;
             chooseButton.Text = "...";
             chooseButton.Click += (s, e) => ChooseColor();
             Controls.Add(chooseButton);

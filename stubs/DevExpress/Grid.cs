@@ -172,6 +172,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : BaseView
     {
+        // The row being reported by CellValueChanged and RowUpdated, which counts as focused then.
+        object pinnedRow;
+        int pinnedRowHandle;
+
         public GridView()
         {
             Columns = new GridColumnCollection(this);
@@ -195,7 +199,12 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Index of the focused row in the data source, or -1 when there is none.</summary>
         public int FocusedRowHandle
         {
-            get { return Manager == null || Manager.Count == 0 ? -1 : Manager.Position; }
+            get
+            {
+                if (pinnedRow != null)
+                    return pinnedRowHandle;
+                return Manager == null || Manager.Count == 0 ? -1 : Manager.Position;
+            }
             set
             {
                 if (Manager != null && value >= 0 && value < Manager.Count)
@@ -207,6 +216,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get
             {
+                if (pinnedRow != null)
+                    return pinnedRow;
                 int handle = FocusedRowHandle;
                 return handle < 0 ? null : Manager.List[handle];
             }
@@ -257,9 +268,28 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void ColumnChanged() => GridControl?.ShowColumns();
 
-        internal void OnCellValueChanged(CellValueChangedEventArgs e) => CellValueChanged?.Invoke(this, e);
         internal void OnRowClick(RowClickEventArgs e) => RowClick?.Invoke(this, e);
-        internal void OnRowUpdated(RowObjectEventArgs e) => RowUpdated?.Invoke(this, e);
+
+        /// <summary>
+        /// Commits the row the user edited, then raises CellValueChanged and, if the row is still
+        /// in the data source, RowUpdated. The edited row is the focused row meanwhile.
+        /// </summary>
+        internal void OnCellEdited(int rowHandle, object row, GridColumn column)
+        {
+            pinnedRowHandle = rowHandle;
+            pinnedRow = row;
+            try
+            {
+                (row as IEditableObject)?.EndEdit();
+                CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, DataHelper.GetField(row, column.FieldName)));
+                if (Manager != null && Manager.List.IndexOf(row) >= 0)
+                    RowUpdated?.Invoke(this, new RowObjectEventArgs(rowHandle, row));
+            }
+            finally
+            {
+                pinnedRow = null;
+            }
+        }
     }
 }
 
@@ -272,8 +302,10 @@ namespace DevExpress.XtraGrid
     public class GridControl : Control, ISupportInitialize
     {
         readonly DataGridView grid = new DataGridView();
-        readonly Dictionary<DataGridViewColumn, GridColumn> columnsByGridColumn = new Dictionary<DataGridViewColumn, GridColumn>();
+        // The grid column showing each view column.
+        readonly Dictionary<GridColumn, DataGridViewColumn> gridColumns = new Dictionary<GridColumn, DataGridViewColumn>();
         object dataSource;
+        object editStartValue;
         BaseView mainView;
         bool initializing;
 
@@ -288,6 +320,8 @@ namespace DevExpress.XtraGrid
             grid.RowHeadersWidth = 24;
             grid.BackgroundColor = SystemColors.Window;
             grid.CellMouseClick += GridCellMouseClick;
+            grid.CellClick += GridCellClick;
+            grid.CellBeginEdit += (s, e) => editStartValue = grid[e.ColumnIndex, e.RowIndex].Value;
             grid.CellValueChanged += GridCellValueChanged;
             grid.ColumnWidthChanged += GridColumnWidthChanged;
             grid.DataError += (s, e) => e.ThrowException = false;
@@ -338,7 +372,7 @@ namespace DevExpress.XtraGrid
                 return;
             grid.DataSource = null;
             grid.Columns.Clear();
-            columnsByGridColumn.Clear();
+            gridColumns.Clear();
             GridView view = View;
             if (view != null)
             {
@@ -347,11 +381,11 @@ namespace DevExpress.XtraGrid
                     grid.DefaultCellStyle.Font = view.Appearance.Row.Font;
                 if (view.Appearance.HeaderPanel.Options.UseFont && view.Appearance.HeaderPanel.Font != null)
                     grid.ColumnHeadersDefaultCellStyle.Font = view.Appearance.HeaderPanel.Font;
-                foreach (GridColumn column in view.Columns)
+                foreach (GridColumn column in InDisplayOrder(view.Columns))
                     grid.Columns.Add(CreateGridColumn(column));
             }
             grid.DataSource = dataSource;
-            ShowColumns();
+            ShowColumns(false);
         }
 
         DataGridViewColumn CreateGridColumn(GridColumn column)
@@ -366,29 +400,42 @@ namespace DevExpress.XtraGrid
                 gridColumn.DefaultCellStyle.BackColor = column.AppearanceCell.BackColor;
             if (column.AppearanceCell.Options.UseFont && column.AppearanceCell.Font != null)
                 gridColumn.DefaultCellStyle.Font = column.AppearanceCell.Font;
-            columnsByGridColumn[gridColumn] = column;
+            gridColumns[column] = gridColumn;
             return gridColumn;
         }
 
-        /// <summary>Shows the visible columns in VisibleIndex order with their widths.</summary>
-        internal void ShowColumns()
+        /// <summary>Visible columns by VisibleIndex, then the hidden ones.</summary>
+        static IEnumerable<GridColumn> InDisplayOrder(IEnumerable<GridColumn> columns) =>
+            columns.OrderBy(c => c.Visible ? 0 : 1).ThenBy(c => c.VisibleIndex);
+
+        /// <summary>
+        /// Shows the visible columns in VisibleIndex order with their widths. A new order is shown
+        /// by binding again, which adds the grid columns in that order.
+        /// </summary>
+        internal void ShowColumns(bool rebindForNewOrder = true)
         {
-            List<DataGridViewColumn> ordered = columnsByGridColumn.Keys
-                .OrderBy(c => columnsByGridColumn[c].Visible ? 0 : 1)
-                .ThenBy(c => columnsByGridColumn[c].VisibleIndex)
-                .ToList();
-            for (int i = 0; i < ordered.Count; i++)
+            if (View == null)
+                return;
+            List<GridColumn> wanted = InDisplayOrder(View.Columns.Where(gridColumns.ContainsKey)).ToList();
+            List<GridColumn> shown = gridColumns.Keys.OrderBy(c => gridColumns[c].DisplayIndex).ToList();
+            if (rebindForNewOrder && !shown.SequenceEqual(wanted))
             {
-                GridColumn column = columnsByGridColumn[ordered[i]];
-                ordered[i].Visible = column.Visible;
-                ordered[i].Width = Math.Max(column.Width, 5);
-                ordered[i].DisplayIndex = i;
+                Bind();
+                return;
+            }
+            foreach (GridColumn column in shown)
+            {
+                gridColumns[column].Visible = column.Visible;
+                gridColumns[column].Width = Math.Max(column.Width, 5);
             }
         }
 
+        GridColumn ColumnOf(DataGridViewColumn gridColumn) => gridColumns.FirstOrDefault(p => p.Value == gridColumn).Key;
+
         void GridColumnWidthChanged(object sender, DataGridViewColumnEventArgs e)
         {
-            if (columnsByGridColumn.TryGetValue(e.Column, out GridColumn column))
+            GridColumn column = ColumnOf(e.Column);
+            if (column != null)
                 column.SetWidthFromGrid(e.Column.Width);
         }
 
@@ -402,17 +449,37 @@ namespace DevExpress.XtraGrid
             View.OnRowClick(new RowClickEventArgs(e, e.RowIndex));
         }
 
+        /// <summary>A click on an editable cell opens its editor.</summary>
+        void GridCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && !grid[e.ColumnIndex, e.RowIndex].ReadOnly)
+                grid.BeginEdit(true);
+        }
+
+        /// <summary>
+        /// A cell's value reached its row: the view raises CellValueChanged and RowUpdated. When the
+        /// user typed it, they are raised once the grid has finished ending the edit, since handlers
+        /// reload the data; the edited row counts as the focused row meanwhile.
+        /// </summary>
         void GridCellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || View == null || !grid.Columns.Contains(grid.Columns[e.ColumnIndex]))
+            GridColumn column = e.ColumnIndex < 0 ? null : ColumnOf(grid.Columns[e.ColumnIndex]);
+            CurrencyManager manager = Manager;
+            if (column == null || View == null || manager == null || e.RowIndex < 0 || e.RowIndex >= manager.Count)
                 return;
-            GridColumn column = columnsByGridColumn[grid.Columns[e.ColumnIndex]];
-            object row = e.RowIndex < Manager.Count ? Manager.List[e.RowIndex] : null;
-            View.OnCellValueChanged(new CellValueChangedEventArgs(e.RowIndex, column,
-                DataHelper.GetField(row, column.FieldName)));
-            // The edited row is committed at once, so the data source holds the new value.
-            Manager.EndCurrentEdit();
-            View.OnRowUpdated(new RowObjectEventArgs(e.RowIndex, row));
+            GridView view = View;
+            int rowHandle = e.RowIndex;
+            object row = manager.List[rowHandle];
+            if (!grid.IsCurrentCellInEditMode)
+                view.OnCellEdited(rowHandle, row, column);
+            else if (!Equals(grid[e.ColumnIndex, e.RowIndex].Value, editStartValue))
+                BeginInvoke((Action)(() =>
+                {
+                    // Mono's grid loses rows when the data is reloaded under an open editor.
+                    if (grid.IsCurrentCellInEditMode)
+                        grid.EndEdit();
+                    view.OnCellEdited(rowHandle, row, column);
+                }));
         }
     }
 }

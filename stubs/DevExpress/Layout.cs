@@ -63,6 +63,7 @@ namespace DevExpress.XtraDataLayout
     /// </summary>
     public class DataLayoutControl : Control, ISupportInitialize
     {
+        readonly List<Control> hiddenControls = new List<Control>();
         bool arranged;
 
         public DataLayoutControl()
@@ -83,6 +84,11 @@ namespace DevExpress.XtraDataLayout
         {
             base.OnHandleCreated(e);
             Arrange();
+            // Hidden controls get no handle of their own, and Mono binds only controls that have
+            // one; their bound values are still read (for example a hidden surname editor).
+            foreach (Control control in hiddenControls)
+                if (!control.IsHandleCreated)
+                    control.Handle.ToString();
         }
 
         void Arrange()
@@ -95,13 +101,19 @@ namespace DevExpress.XtraDataLayout
                 if (item.Control == null)
                     continue;
                 if (item.Visibility == LayoutVisibility.Never)
-                    item.Control.Visible = false;
+                    Hide(item.Control);
                 else if (item.TextVisible && item.Text.Length > 0)
                     AddLabel(item);
             }
             foreach (BaseLayoutItem hidden in HiddenItems)
                 if (hidden is LayoutControlItem item && item.Control != null)
-                    item.Control.Visible = false;
+                    Hide(item.Control);
+        }
+
+        void Hide(Control control)
+        {
+            control.Visible = false;
+            hiddenControls.Add(control);
         }
 
         static IEnumerable<LayoutControlItem> ControlItems(LayoutControlGroup group)

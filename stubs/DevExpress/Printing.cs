@@ -52,6 +52,11 @@ namespace DevExpress.XtraPrinting
 
         public void ShowPreview()
         {
+            if (PrinterSettings.InstalledPrinters.Count == 0)
+            {
+                ShowPagesWithoutPrinter();
+                return;
+            }
             PrintDocument document = new PrintDocument();
             document.DefaultPageSettings.Landscape = Landscape;
             document.DefaultPageSettings.Margins = Margins;
@@ -60,6 +65,36 @@ namespace DevExpress.XtraPrinting
             document.PrintPage += (s, e) => nextRow = PrintPage(e, nextRow);
             PrintPreviewDialog preview = new PrintPreviewDialog { Document = document, Width = 900, Height = 650 };
             preview.FormClosed += (s, e) => document.Dispose();
+            preview.Show();
+        }
+
+        /// <summary>
+        /// Mono's print preview needs an installed printer. Without one the pages are drawn on A4
+        /// bitmaps (a pixel is 1/100 inch, the printer's unit) and shown in a plain window.
+        /// </summary>
+        void ShowPagesWithoutPrinter()
+        {
+            Size paper = Landscape ? new Size(1169, 827) : new Size(827, 1169);
+            Rectangle pageBounds = new Rectangle(Point.Empty, paper);
+            Rectangle marginBounds = Rectangle.FromLTRB(Margins.Left, Margins.Top, paper.Width - Margins.Right, paper.Height - Margins.Bottom);
+            FlowLayoutPanel pages = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+            int nextRow = 0;
+            bool morePages = true;
+            while (morePages)
+            {
+                Bitmap page = new Bitmap(paper.Width, paper.Height);
+                page.SetResolution(100, 100);
+                using (Graphics graphics = Graphics.FromImage(page))
+                {
+                    graphics.Clear(Color.White);
+                    PrintPageEventArgs e = new PrintPageEventArgs(graphics, marginBounds, pageBounds, null);
+                    nextRow = PrintPage(e, nextRow);
+                    morePages = e.HasMorePages;
+                }
+                pages.Controls.Add(new PictureBox { Image = page, SizeMode = PictureBoxSizeMode.AutoSize });
+            }
+            Form preview = new Form { Text = "Print Preview", Width = 900, Height = 650 };
+            preview.Controls.Add(pages);
             preview.Show();
         }
 
@@ -84,7 +119,7 @@ namespace DevExpress.XtraPrinting
                 y += lineHeight;
                 e.Graphics.DrawLine(Pens.Black, e.MarginBounds.Left, y - 2, e.MarginBounds.Right, y - 2);
                 int row = firstRow;
-                while (row < rows.Count && y + lineHeight <= e.MarginBounds.Bottom)
+                while (row < rows.Count && (row == firstRow || y + lineHeight <= e.MarginBounds.Bottom))
                 {
                     object item = rows[row];
                     DrawLine(e.Graphics, font, columns, scale, e.MarginBounds.Left, y, c => c.DisplayFormat.Format(DataHelper.GetField(item, c.FieldName)));

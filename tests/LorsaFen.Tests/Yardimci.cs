@@ -27,15 +27,61 @@ namespace LorsaFen.Tests
         /// <summary>
         /// Calls an event handler as its event would, with the given event arguments.
         /// </summary>
-        public static void Cagir(object Nesne, string Metot, object Arguman = null)
+        public static void Cagir(object Nesne, string Metot, object Arguman)
         {
             try
             {
-                Nesne.GetType().GetMethod(Metot, Ozel).Invoke(Nesne, new object[] { Nesne, Arguman ?? EventArgs.Empty });
+                Type tip = Nesne.GetType();
+                while (tip.GetMethod(Metot, Ozel) == null)
+                    tip = tip.BaseType;
+                tip.GetMethod(Metot, Ozel).Invoke(Nesne, new object[] { Nesne, Arguman });
             }
             catch (TargetInvocationException ex)
             {
                 throw ex.InnerException;
+            }
+        }
+
+        /// <summary>
+        /// Clicks a ribbon or bar button as a user does.
+        /// </summary>
+        public static List<string> Tikla(object Form, string Dugme, params DialogResult[] Cevaplar)
+        {
+            return Yanitla(() => Alan<DevExpress.XtraBars.BarItem>(Form, Dugme).PerformClick(), Cevaplar);
+        }
+
+        /// <summary>
+        /// Closes the form, answering Yes if it asks about an unsaved record.
+        /// </summary>
+        public static void Kapat(Form Form)
+        {
+            Yanitla(() => Form.Close(), DialogResult.Yes);
+            Form.Dispose();
+        }
+
+        /// <summary>
+        /// Runs the action while a dialog of type T may open: when it does, Secim runs on it, as the
+        /// user's choice there.
+        /// </summary>
+        public static void Diyalogda<T>(Action Eylem, Action<T> Secim) where T : Form
+        {
+            using (Timer zamanlayici = new Timer())
+            {
+                zamanlayici.Interval = 20;
+                zamanlayici.Tick += delegate
+                {
+                    foreach (Form form in Application.OpenForms)
+                    {
+                        if (form is T diyalog && form.Visible)
+                        {
+                            zamanlayici.Stop();
+                            Secim(diyalog);
+                            break;
+                        }
+                    }
+                };
+                zamanlayici.Start();
+                Eylem();
             }
         }
 
