@@ -69,11 +69,16 @@ namespace LorsaFen
         /// </summary>
         public void Yenile()
         {
-            List<string> secili = new List<string>(SeciliDisler.Split(','));
+            List<string> secili = SeciliListesi();
             foreach (KeyValuePair<int, DisButton> dis in disButonlari)
             {
                 dis.Value.BackColor = secili.Contains(dis.Key.ToString()) ? SeciliRenk : Color.White;
             }
+        }
+
+        private List<string> SeciliListesi()
+        {
+            return new List<string>(SeciliDisler.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
         }
 
         protected override void OnLayout(LayoutEventArgs e)
@@ -90,7 +95,7 @@ namespace LorsaFen
         private void dis_Click(object sender, EventArgs e)
         {
             string disNo = ((DisButton)sender).Tag.ToString();
-            List<string> secili = new List<string>(SeciliDisler.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
+            List<string> secili = SeciliListesi();
             bool seciliMi = !secili.Remove(disNo);
             if (seciliMi)
                 secili.Add(disNo);
