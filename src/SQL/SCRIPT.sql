@@ -104,3 +104,12 @@ CREATE TABLE [tblAnamnez] (
     [OnemliNot] varchar(500) NULL
 )
 GO
+CREATE TRIGGER [trgLaboratuvarLog] ON [tblLaboratuvar] AFTER INSERT, UPDATE, DELETE AS
+    INSERT INTO [tblLog]([tabloAd]) VALUES('tblLaboratuvar')
+GO
+CREATE TRIGGER [trgLaboratuvarKayitLog] ON [tblLaboratuvarKayit] AFTER INSERT, UPDATE, DELETE AS
+    INSERT INTO [tblLog]([tabloAd]) VALUES('tblLaboratuvarKayit')
+GO
+CREATE TRIGGER [trgReceteLog] ON [tblRecete] AFTER INSERT, UPDATE, DELETE AS
+    INSERT INTO [tblLog]([tabloAd]) VALUES('tblRecete')
+GO

@@ -435,20 +435,8 @@ namespace DevExpress.XtraEditors
 
         protected override void ApplyProperties()
         {
-            WatchList();
+            watchedList = DataHelper.Watch(watchedList, Properties.DataSource, ListChanged);
             LoadRows();
-        }
-
-        void WatchList()
-        {
-            IBindingList list = DataHelper.GetList(Properties.DataSource) as IBindingList;
-            if (list == watchedList)
-                return;
-            if (watchedList != null)
-                watchedList.ListChanged -= ListChanged;
-            watchedList = list;
-            if (watchedList != null)
-                watchedList.ListChanged += ListChanged;
         }
 
         void ListChanged(object sender, ListChangedEventArgs e) => LoadRows();

@@ -306,6 +306,7 @@ namespace DevExpress.XtraGrid
         readonly Dictionary<GridColumn, DataGridViewColumn> gridColumns = new Dictionary<GridColumn, DataGridViewColumn>();
         object dataSource;
         object editStartValue;
+        IBindingList watchedList;
         BaseView mainView;
         bool initializing;
 
@@ -386,6 +387,19 @@ namespace DevExpress.XtraGrid
             }
             grid.DataSource = dataSource;
             ShowColumns(false);
+            watchedList = DataHelper.Watch(watchedList, dataSource, ListChanged);
+        }
+
+        /// <summary>
+        /// A row added with AddNew becomes the focused row, as the forms expect; Mono's
+        /// BindingSource.AddNew leaves the position on the old row when the list has rows.
+        /// </summary>
+        void ListChanged(object sender, ListChangedEventArgs e)
+        {
+            CurrencyManager manager = Manager;
+            if (e.ListChangedType == ListChangedType.ItemAdded && manager != null && manager.Position != e.NewIndex
+                && e.NewIndex < manager.Count && manager.List[e.NewIndex] is DataRowView row && row.IsNew)
+                manager.Position = e.NewIndex;
         }
 
         DataGridViewColumn CreateGridColumn(GridColumn column)

@@ -70,6 +70,22 @@ namespace DevExpress.Utils
             return dataSource as IList;
         }
 
+        /// <summary>
+        /// Moves handler from the watched list to the list of dataSource when they differ, and
+        /// returns the list now watched.
+        /// </summary>
+        public static IBindingList Watch(IBindingList watched, object dataSource, ListChangedEventHandler handler)
+        {
+            IBindingList list = GetList(dataSource) as IBindingList;
+            if (list == watched)
+                return list;
+            if (watched != null)
+                watched.ListChanged -= handler;
+            if (list != null)
+                list.ListChanged += handler;
+            return list;
+        }
+
         /// <summary>The currency manager whose Position is the current row of the source.</summary>
         public static CurrencyManager GetManager(object dataSource, BindingContext context)
         {

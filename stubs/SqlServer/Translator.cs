@@ -1,7 +1,7 @@
 // A stand-in for Microsoft SQL Server: TDS on loopback, data in SQLite.
 // This file reads T-SQL into tokens, splits a batch into statements, and rewrites what SQLite
 // lacks: dbo. prefixes, IDENTITY columns, SCOPE_IDENTITY(), @@IDENTITY, GETDATE(), ISNULL, LEN,
-// TOP n, (max) lengths, N'...' literals, sys.databases and sys.tables.
+// TOP n, (max) lengths, N'...' literals, sys.databases, sys.tables and AFTER triggers.
 using System.Text;
 
 namespace SqlServerStandIn;
@@ -189,7 +189,7 @@ static class Splitter
 
     static bool StartsStatement(string u, string first, string prev, ref bool insertSelect, ref bool insertValues)
     {
-        if (prev is "ON" or "AS" or "FOR" or "UNION" or "ALL" or "EXCEPT" or "INTERSECT" or "(" or ",") return false;
+        if (prev is "ON" or "AS" or "FOR" or "AFTER" or "UNION" or "ALL" or "EXCEPT" or "INTERSECT" or "(" or ",") return false;
         if (first == "WITH" && !insertSelect && u is "SELECT" or "INSERT" or "UPDATE" or "DELETE")
         {
             insertSelect = true; // the statement that follows a common table expression
@@ -218,6 +218,7 @@ static class Translator
 {
     public static string Translate(List<Token> tokens, string keyword, string database, out List<string> parameters)
     {
+        if (keyword == "CREATE" && tokens.Any(t => t.Is("TRIGGER"))) return CreateTrigger(tokens, database, out parameters);
         if (keyword == "CREATE" && tokens.Any(t => t.Is("TABLE"))) tokens = CreateTable(tokens);
         parameters = new List<string>();
         var sb = new StringBuilder();
@@ -309,6 +310,27 @@ static class Translator
             sb.Append("SELECT ").Append(Quote(names[i])).Append(" COLLATE NOCASE AS name, ").Append(i + 1).Append(" AS database_id");
         }
         return sb.Append(")").ToString();
+    }
+
+    /// <summary>
+    /// CREATE TRIGGER name ON table AFTER INSERT, UPDATE, DELETE AS statement: a SQLite trigger for
+    /// each event, running the statement for each changed row.
+    /// </summary>
+    static string CreateTrigger(List<Token> tokens, string database, out List<string> parameters)
+    {
+        List<Token> sig = tokens.Where(t => t.Kind != TK.Space).ToList();
+        int on = sig.FindIndex(t => t.Is("ON")), after = sig.FindIndex(t => t.Is("AFTER") || t.Is("FOR"));
+        int body = tokens.FindIndex(t => t.Is("AS"));
+        string name = sig[on - 1].Name, table = sig[after - 1].Name;
+        string statement = Translate(tokens.Skip(body + 1).ToList(), "", database, out parameters);
+        var sb = new StringBuilder();
+        foreach (Token ev in sig.Skip(after + 1).TakeWhile(t => !t.Is("AS")).Where(t => t.Kind == TK.Word))
+        {
+            string e = ev.Text.ToUpperInvariant();
+            sb.Append("CREATE TRIGGER [").Append(name).Append('_').Append(e).Append("] AFTER ").Append(e)
+              .Append(" ON [").Append(table).Append("] FOR EACH ROW BEGIN ").Append(statement).Append("; END;\n");
+        }
+        return sb.ToString();
     }
 
     static readonly string[] TextTypes = { "char", "varchar", "nchar", "nvarchar", "text", "ntext" };

@@ -45,6 +45,24 @@ namespace LorsaFen.Tests
         }
 
         [Fact]
+        public void YeniKayitKayitliDoktorunYaninaEklenir()
+        {
+            VeriTabaniFixture.Temizle("tblDoktor");
+            Genel.baglanti.TekDeger("INSERT INTO tblDoktor(unvan,ad,soyad,telefon1,csBaslangic,csBitis) VALUES('Dr.','Ali','Kaya','05330000000','08:00','16:00')");
+            frmDoktor form = new frmDoktor();
+            form.Show();
+            Tikla(form, "barBtnYeniKayit");
+            Doldur(form, "Dt.", "Ayşe", "Yılmaz", "05321234567", "09:00", "17:00");
+            Assert.Equal(new[] { "İşlem tamamlandı" }, Tikla(form, "barBtnKaydet"));
+            DataTable dt = VeriTabaniFixture.Oku("SELECT ad, soyad FROM tblDoktor ORDER BY ID");
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal("Ali", dt.Rows[0]["ad"]);
+            Assert.Equal("Kaya", dt.Rows[0]["soyad"]);
+            Assert.Equal("Ayşe", dt.Rows[1]["ad"]);
+            Kapat(form);
+        }
+
+        [Fact]
         public void KaydetIlkBosAlaniBildirirVeYazmaz()
         {
             VeriTabaniFixture.Temizle("tblDoktor");

@@ -118,8 +118,7 @@ namespace LorsaFen.Tests
             QuavirixDataSet veri = Alan<QuavirixDataSet>(form, "quavirixDataSet");
             Assert.Empty(veri.tblLaboratuvarKayit.Rows);
             Genel.baglanti.TekDeger("INSERT INTO tblLaboratuvarKayit(firmaID,kartID,dis) VALUES(" + firmaID + ",1,'11')");
-            Genel.baglanti.TekDeger("INSERT INTO tblLog(tabloAd) VALUES('tblLaboratuvarKayit')");
-            Genel.baglanti.TekDeger("INSERT INTO tblLog(tabloAd) VALUES('tblRecete')");
+            Genel.baglanti.TekDeger("INSERT INTO tblRecete(KartID,IlacIsim) VALUES(1,'Parol')");
             Cagir(form, "tmrYenile_Tick", EventArgs.Empty);
             Assert.Single(veri.tblLaboratuvarKayit.Rows);
             Assert.Equal("tblRecete", VeriTabaniFixture.Oku("SELECT tabloAd FROM tblLog").Rows[0]["tabloAd"]);
