@@ -156,12 +156,16 @@ namespace LorsaFen
                 attributes.SetColorKey( Color.FromArgb( 250, 250, 250 ), Color.FromArgb( 255, 255, 255 ) ); // trim to Transparan
                 attributes.SetColorMatrix( matrix, ColorMatrixFlag.Default, ColorAdjustType.Bitmap );
                 e.Graphics.DrawImage( r, new Rectangle( 0, 0, Width, Height ), 0, 0, r.Width, r.Height, GraphicsUnit.Pixel, attributes );
+                attributes.Dispose();
             }
 
             if( secili )
             {
-                e.Graphics.DrawRectangle( new Pen( Brushes.Blue, 3 ), e.ClipRectangle );
-                e.Graphics.DrawLine( new Pen( Brushes.Blue, 6 ), new Point( e.ClipRectangle.X, e.ClipRectangle.Bottom - 3 ), new Point( e.ClipRectangle.Width, e.ClipRectangle.Bottom - 3 ) );
+                // The outline follows the control, not the part of it being repainted.
+                using( Pen kalem = new Pen( Brushes.Blue, 3 ) )
+                    e.Graphics.DrawRectangle( kalem, ClientRectangle );
+                using( Pen kalem = new Pen( Brushes.Blue, 6 ) )
+                    e.Graphics.DrawLine( kalem, new Point( ClientRectangle.X, ClientRectangle.Bottom - 3 ), new Point( ClientRectangle.Right, ClientRectangle.Bottom - 3 ) );
             }
             #endregion
         }

@@ -98,7 +98,7 @@ namespace LorsaFen
                             {
                                 // Both hour boxes are needed, because the parameters below call
                                 // SelectedItem.ToString().
-                                if (csBaslangicComboBoxEdit.SelectedText != string.Empty && csBitisComboBoxEdit.SelectedText != string.Empty)
+                                if (csBaslangicComboBoxEdit.SelectedItem != null && csBitisComboBoxEdit.SelectedItem != null)
                                 {
                                     DataRowView seciliSatir = (DataRowView)tblDoktorBindingSource.CurrencyManager.Current;
                                     // A row whose ID is not positive is treated as not yet stored,
@@ -169,47 +169,63 @@ namespace LorsaFen
 
         private void barBtnDuzenle_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DataRowView seciliSatir = (DataRowView)tblDoktorBindingSource.CurrencyManager.Current;
-            // Only rows already in the database, with a positive ID, are updated. The
-            // required-field checks used by Kaydet are not applied here.
-            if (Convert.ToInt32(seciliSatir["ID"]) > 0)
+            try
             {
-                Genel.baglanti.TekDeger("UPDATE tblDoktor SET unvan=@unvan,ad=@ad,soyad=@soyad,renk=@renk,resim=@resim,csBaslangic=@csBaslangic,csBitis=@csBitis,telefon1=@telefon1,telefon2=@telefon2,telefon3=@telefon3,eposta=@eposta,adres=@adres WHERE ID=@ID", new SqlParameter[] { 
-                    Genel.baglanti.SetParameter("@unvan",SqlDbType.VarChar,unvanTextEdit.Text),
-                    Genel.baglanti.SetParameter("@ad",SqlDbType.VarChar,adTextEdit.Text), 
-                    Genel.baglanti.SetParameter("@soyad",SqlDbType.VarChar,soyadTextEdit.Text), 
-                    Genel.baglanti.SetParameter("@renk",SqlDbType.Int,renkColorEdit.Color.ToArgb()), 
-                    Genel.baglanti.SetParameter("@resim",SqlDbType.Image,Fonksiyonlar.ResimToByte(resimPictureEdit.Image, resimPictureEdit.Image.Size)), 
-                    Genel.baglanti.SetParameter("@csBaslangic",SqlDbType.VarChar,csBaslangicComboBoxEdit.SelectedItem.ToString()), 
-                    Genel.baglanti.SetParameter("@csBitis",SqlDbType.VarChar,csBitisComboBoxEdit.SelectedItem.ToString()), 
-                    Genel.baglanti.SetParameter("@telefon1",SqlDbType.VarChar,telefon1TextEdit.Text), 
-                    Genel.baglanti.SetParameter("@telefon2",SqlDbType.VarChar,telefon2TextEdit.Text), 
-                    Genel.baglanti.SetParameter("@telefon3",SqlDbType.VarChar,telefon3TextEdit.Text), 
-                    Genel.baglanti.SetParameter("@eposta",SqlDbType.VarChar,epostaTextEdit.Text), 
-                    Genel.baglanti.SetParameter("@adres",SqlDbType.VarChar,adresTextEdit.Text),
-                    Genel.baglanti.SetParameter("@ID",SqlDbType.Int,Convert.ToInt32(seciliSatir["ID"]))
-                }, false);
-                MesajKutusu.Goster("İşlem tamamlandı", "Mesaj", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                tblDoktorTableAdapter.Fill(quavirixDataSet.tblDoktor);
+                DataRowView seciliSatir = (DataRowView)tblDoktorBindingSource.CurrencyManager.Current;
+                // Only rows already in the database, with a positive ID, are updated. The
+                // required-field checks used by Kaydet are not applied here.
+                if (Convert.ToInt32(seciliSatir["ID"]) > 0)
+                {
+                    Genel.baglanti.TekDeger("UPDATE tblDoktor SET unvan=@unvan,ad=@ad,soyad=@soyad,renk=@renk,resim=@resim,csBaslangic=@csBaslangic,csBitis=@csBitis,telefon1=@telefon1,telefon2=@telefon2,telefon3=@telefon3,eposta=@eposta,adres=@adres WHERE ID=@ID", new SqlParameter[] { 
+                        Genel.baglanti.SetParameter("@unvan",SqlDbType.VarChar,unvanTextEdit.Text),
+                        Genel.baglanti.SetParameter("@ad",SqlDbType.VarChar,adTextEdit.Text), 
+                        Genel.baglanti.SetParameter("@soyad",SqlDbType.VarChar,soyadTextEdit.Text), 
+                        Genel.baglanti.SetParameter("@renk",SqlDbType.Int,renkColorEdit.Color.ToArgb()), 
+                        Genel.baglanti.SetParameter("@resim",SqlDbType.Image,Fonksiyonlar.ResimToByte(resimPictureEdit.Image, resimPictureEdit.Image.Size)), 
+                        Genel.baglanti.SetParameter("@csBaslangic",SqlDbType.VarChar,csBaslangicComboBoxEdit.SelectedItem.ToString()), 
+                        Genel.baglanti.SetParameter("@csBitis",SqlDbType.VarChar,csBitisComboBoxEdit.SelectedItem.ToString()), 
+                        Genel.baglanti.SetParameter("@telefon1",SqlDbType.VarChar,telefon1TextEdit.Text), 
+                        Genel.baglanti.SetParameter("@telefon2",SqlDbType.VarChar,telefon2TextEdit.Text), 
+                        Genel.baglanti.SetParameter("@telefon3",SqlDbType.VarChar,telefon3TextEdit.Text), 
+                        Genel.baglanti.SetParameter("@eposta",SqlDbType.VarChar,epostaTextEdit.Text), 
+                        Genel.baglanti.SetParameter("@adres",SqlDbType.VarChar,adresTextEdit.Text),
+                        Genel.baglanti.SetParameter("@ID",SqlDbType.Int,Convert.ToInt32(seciliSatir["ID"]))
+                    }, false);
+                    MesajKutusu.Goster("İşlem tamamlandı", "Mesaj", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    tblDoktorTableAdapter.Fill(quavirixDataSet.tblDoktor);
+                }
+            }
+            catch (Exception ex)
+            {
+                // A row with no picture or no hour fails here and is reported, as Kaydet does.
+                MesajKutusu.Goster("Hata:" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         private void barBtnSil_ItemClick(object sender, ItemClickEventArgs e)
         {
-            DialogResult sor = MesajKutusu.Goster("Kayıtlı doktoru silmek istiyor musunuz?", "Doktor Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-            if (sor == DialogResult.Yes)
+            try
             {
-                DataRowView seciliSatir = (DataRowView)tblDoktorBindingSource.CurrencyManager.Current;
-                // A row added with AddNew but never saved has no positive ID, so the delete is
-                // skipped.
-                if (Convert.ToInt32(seciliSatir["ID"]) > 0)
+                DialogResult sor = MesajKutusu.Goster("Kayıtlı doktoru silmek istiyor musunuz?", "Doktor Sil", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (sor == DialogResult.Yes)
                 {
-                    Genel.baglanti.TekDeger("DELETE FROM tblDoktor WHERE ID=@ID", new SqlParameter[] { 
-                    Genel.baglanti.SetParameter("@ID",SqlDbType.Int,Convert.ToInt32(seciliSatir["ID"]))
-                }, false);
-                    MesajKutusu.Goster("İşlem tamamlandı", "Mesaj", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    tblDoktorTableAdapter.Fill(quavirixDataSet.tblDoktor);
+                    DataRowView seciliSatir = (DataRowView)tblDoktorBindingSource.CurrencyManager.Current;
+                    // A row added with AddNew but never saved has no positive ID, so the delete is
+                    // skipped.
+                    if (Convert.ToInt32(seciliSatir["ID"]) > 0)
+                    {
+                        Genel.baglanti.TekDeger("DELETE FROM tblDoktor WHERE ID=@ID", new SqlParameter[] { 
+                        Genel.baglanti.SetParameter("@ID",SqlDbType.Int,Convert.ToInt32(seciliSatir["ID"]))
+                    }, false);
+                        MesajKutusu.Goster("İşlem tamamlandı", "Mesaj", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        tblDoktorTableAdapter.Fill(quavirixDataSet.tblDoktor);
+                    }
                 }
+            }
+            catch (Exception ex)
+            {
+                // With no doctor listed there is no current row, and the error is reported.
+                MesajKutusu.Goster("Hata:" + ex.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -218,9 +234,10 @@ namespace LorsaFen
             // Refilling the table discards an added row and any unsaved edits in the bound data.
             tblDoktorTableAdapter.Fill(quavirixDataSet.tblDoktor);
             barBtnKaydet.Enabled = false;
-            barBtnDuzenle.Enabled = true;
+            // With no doctor left there is no row to update or delete.
+            barBtnDuzenle.Enabled = tblDoktorBindingSource.Count > 0;
             barBtnYeniKayit.Enabled = true;
-            barBtnSil.Enabled = true;
+            barBtnSil.Enabled = tblDoktorBindingSource.Count > 0;
         }
 
         private void frmDoktor_FormClosing(object sender, FormClosingEventArgs e)
@@ -263,6 +280,7 @@ namespace LorsaFen
                 // Image.FromFile keeps the file open for as long as the image exists.
                 resimPictureEdit.Image = System.Drawing.Image.FromFile(hg.FileName);           
             }
+            hg.Dispose();
         }
 
     }

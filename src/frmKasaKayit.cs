@@ -60,6 +60,7 @@ namespace LorsaFen
                         islemKaynagiAciklamaTextEdit.Tag = frm.KartID;
                         islemKaynagiAciklamaTextEdit.Text = frm.KartAciklama;
                     }
+                    frm.Dispose();
                     // A patient source is always income, even when the picker is cancelled.
                     islemTuruTextEdit.Text = "Gelir";
                     islemTuruTextEdit.Enabled = false;
@@ -73,6 +74,7 @@ namespace LorsaFen
                         islemKaynagiAciklamaTextEdit.Tag = frmSabit.SabitID;
                         islemKaynagiAciklamaTextEdit.Text = frmSabit.Deger;
                     }
+                    frmSabit.Dispose();
                     break;
 
                 case "Laboratuvar":
@@ -82,6 +84,7 @@ namespace LorsaFen
                         islemKaynagiAciklamaTextEdit.Tag = frmLab.LabID;
                         islemKaynagiAciklamaTextEdit.Text = frmLab.Unvan;
                     }
+                    frmLab.Dispose();
                     break;
 
                 default:

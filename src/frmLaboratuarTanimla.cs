@@ -178,9 +178,10 @@ namespace LorsaFen
             // unsaved edits in the bound fields.
             this.tblLaboratuvarTableAdapter.Fill(this.quavirixDataSet.tblLaboratuvar);
             barBtnKaydet.Enabled    = false;
-            barBtnDuzenle.Enabled   = true;
+            // With no lab left there is no current row to edit or delete.
+            barBtnDuzenle.Enabled   = tblLaboratuvarBindingSource.Count > 0;
             barBtnYeniKayit.Enabled = true;
-            barBtnSil.Enabled       = true;
+            barBtnSil.Enabled       = tblLaboratuvarBindingSource.Count > 0;
         }
 
         private void frmLaboratuarTanimla_FormClosing(object sender, FormClosingEventArgs e)

@@ -313,8 +313,8 @@ namespace LorsaFen
             {
                 return;
             }
-            printableComponentLab.CreateDocument();
             printableComponentLab.Component = this.gridControl1;
+            printableComponentLab.CreateDocument();
             printableComponentLab.Landscape = true;
             printableComponentLab.ShowPreview();
         }

@@ -43,6 +43,8 @@ namespace LorsaFen
             // editors clear. Tarih defaults to now.
             this.tblReceteBindingSource.AddNew();
             TarihDateEdit.EditValue = DateTime.Now;
+            // The patient picked for the previous prescription is not carried over.
+            this.AdTextEdit.Tag = null;
             // While a new row is pending, only Kaydet and Iptal are usable, which keeps update and
             // delete off the unsaved row.
             this.barBtnKaydet.Enabled = true;
@@ -100,7 +102,7 @@ namespace LorsaFen
             }
             catch (Exception hata)
             {
-                LorsaFenLib.MesajKutusu.Goster("Hata:" + hata.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Question);
+                LorsaFenLib.MesajKutusu.Goster("Hata:" + hata.Message, "Hata", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -121,6 +123,9 @@ namespace LorsaFen
         {
             try
             {
+                // A ribbon click leaves the focus in the editor being typed in; validating the
+                // editors writes their values to the bound row read below.
+                this.ValidateChildren();
                 // When the list is empty, Current is null and the indexer throws; the catch shows
                 // this as an error message.
                 DataRowView ReceteBilgiler = (DataRowView)tblReceteBindingSource.CurrencyManager.Current;
@@ -184,7 +189,7 @@ namespace LorsaFen
                 this.barBtnDuzenle.Enabled = true;
 
             this.barBtnYeniKayit.Enabled = true;
-            this.barBtnSil.Enabled = true;
+            this.barBtnSil.Enabled = this.quavirixDataSet1.tblRecete.Rows.Count > 0;
         }
 
         private void frmRecete_FormClosing(object sender, FormClosingEventArgs e)
@@ -222,7 +227,10 @@ namespace LorsaFen
             DataTable dtFormYenile = new System.Data.DataTable();
 
             // Polls tblLog every 1000 ms. Each entry naming tblRecete is removed and the grid is
-            // reloaded, so other tables' entries are left for other forms.
+            // reloaded, so other tables' entries are left for other forms. While a new row is
+            // pending (Kaydet enabled) the entries wait, since the reload would drop that row.
+            if (this.barBtnKaydet.Enabled)
+                return;
             Genel.baglanti.dtVeriDoldur(dtFormYenile, "SELECT tabloAd FROM tblLog", null, false);
             foreach (DataRow dr in dtFormYenile.Rows)
             {

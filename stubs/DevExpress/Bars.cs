@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraBars
@@ -76,29 +75,11 @@ namespace DevExpress.XtraBars
             button.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             button.TextImageRelation = large ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
             button.Enabled = Enabled;
-            button.Click += (s, e) =>
-            {
-                PostActiveEditor(button.Owner == null ? null : button.Owner.FindForm());
-                PerformClick();
-            };
+            // As BarItem.CausesValidation (false by default) has it, a click does not validate the
+            // focused editor, so its value is not yet in the bound row.
+            button.Click += (s, e) => PerformClick();
             links.Add(button);
             return button;
-        }
-
-        /// <summary>
-        /// A toolbar click leaves the focus in the editor being typed in, so nothing validates it.
-        /// Its value is written to the bound row here, as leaving the editor would do.
-        /// </summary>
-        static void PostActiveEditor(Form form)
-        {
-            Control control = form == null ? null : form.ActiveControl;
-            while (control is ContainerControl container && container.ActiveControl != null)
-                control = container.ActiveControl;
-            while (control != null && !(control is BaseEdit))
-                control = control.Parent;
-            if (control != null)
-                foreach (Binding binding in control.DataBindings)
-                    binding.WriteValue();
         }
     }
 

@@ -312,8 +312,8 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        /// <summary>The chosen item's text, or "" when no item is chosen.</summary>
-        public string SelectedText => SelectedItem == null ? "" : SelectedItem.ToString();
+        /// <summary>The highlighted part of the text in the edit box ("" when none is).</summary>
+        public string SelectedText => combo.SelectedText;
 
         int IndexOf(object value)
         {

@@ -1,5 +1,6 @@
 // Stand-in for the DevExpress printing system (not available here): only what the project's forms
-// use. ShowPreview opens a WinForms print preview of the rows of the grid given as Component.
+// use. CreateDocument reads the rows of the grid given as Component; ShowPreview opens a WinForms
+// print preview of that document.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -33,6 +34,11 @@ namespace DevExpress.XtraPrinting
     /// <summary>Prints the visible columns of the rows of a GridControl, a page after another.</summary>
     public class PrintableComponentLink : Component
     {
+        // The document: the widths of the visible columns, then the header and each row as text.
+        // Null until CreateDocument runs; without a grid as Component it has no lines.
+        float[] widths;
+        List<string[]> lines;
+
         public PrintableComponentLink() { }
 
         public PrintableComponentLink(IContainer container)
@@ -47,11 +53,31 @@ namespace DevExpress.XtraPrinting
         public PrintingSystem PrintingSystemBase { get; set; }
         public ImageCollection ImageCollection { get; } = new ImageCollection();
 
-        /// <summary>Nothing to prepare: ShowPreview reads the rows when it runs.</summary>
-        public void CreateDocument() { }
+        /// <summary>
+        /// Makes the document from Component as it is now. Setting Component afterwards does not
+        /// change the document until this runs again.
+        /// </summary>
+        public void CreateDocument()
+        {
+            GridControl grid = Component as GridControl;
+            GridView view = grid == null ? null : grid.MainView as GridView;
+            IList rows = grid == null ? null : DataHelper.GetList(grid.DataSource);
+            lines = new List<string[]>();
+            widths = new float[0];
+            if (view == null || rows == null)
+                return;
+            List<GridColumn> columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            widths = columns.Select(c => (float)c.Width).ToArray();
+            lines.Add(columns.Select(c => c.Caption.Length > 0 ? c.Caption : c.FieldName).ToArray());
+            foreach (object item in rows)
+                lines.Add(columns.Select(c => c.DisplayFormat.Format(DataHelper.GetField(item, c.FieldName))).ToArray());
+        }
 
+        /// <summary>Shows the document, made first if CreateDocument has not run.</summary>
         public void ShowPreview()
         {
+            if (lines == null)
+                CreateDocument();
             if (PrinterSettings.InstalledPrinters.Count == 0)
             {
                 ShowPagesWithoutPrinter();
@@ -101,43 +127,37 @@ namespace DevExpress.XtraPrinting
         /// <summary>Draws the header and the rows from firstRow on; returns the row the next page starts at.</summary>
         int PrintPage(PrintPageEventArgs e, int firstRow)
         {
-            GridControl grid = Component as GridControl;
-            GridView view = grid == null ? null : grid.MainView as GridView;
-            IList rows = grid == null ? null : DataHelper.GetList(grid.DataSource);
-            if (view == null || rows == null)
+            if (lines.Count == 0)
                 return 0;
-
-            List<GridColumn> columns = view.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-            float totalWidth = Math.Max(1, columns.Sum(c => c.Width));
+            float totalWidth = Math.Max(1, widths.Sum());
             float scale = e.MarginBounds.Width / totalWidth;
             using (Font font = new Font(FontFamily.GenericSansSerif, 8f))
             using (Font headerFont = new Font(font, FontStyle.Bold))
             {
                 float lineHeight = font.GetHeight(e.Graphics) + 4;
                 float y = e.MarginBounds.Top;
-                DrawLine(e.Graphics, headerFont, columns, scale, e.MarginBounds.Left, y, c => c.Caption.Length > 0 ? c.Caption : c.FieldName);
+                DrawLine(e.Graphics, headerFont, lines[0], scale, e.MarginBounds.Left, y);
                 y += lineHeight;
                 e.Graphics.DrawLine(Pens.Black, e.MarginBounds.Left, y - 2, e.MarginBounds.Right, y - 2);
                 int row = firstRow;
-                while (row < rows.Count && (row == firstRow || y + lineHeight <= e.MarginBounds.Bottom))
+                while (row < lines.Count - 1 && (row == firstRow || y + lineHeight <= e.MarginBounds.Bottom))
                 {
-                    object item = rows[row];
-                    DrawLine(e.Graphics, font, columns, scale, e.MarginBounds.Left, y, c => c.DisplayFormat.Format(DataHelper.GetField(item, c.FieldName)));
+                    DrawLine(e.Graphics, font, lines[row + 1], scale, e.MarginBounds.Left, y);
                     y += lineHeight;
                     row++;
                 }
-                e.HasMorePages = row < rows.Count;
+                e.HasMorePages = row < lines.Count - 1;
                 return row;
             }
         }
 
-        static void DrawLine(Graphics graphics, Font font, List<GridColumn> columns, float scale, float x, float y, Func<GridColumn, string> text)
+        void DrawLine(Graphics graphics, Font font, string[] texts, float scale, float x, float y)
         {
-            foreach (GridColumn column in columns)
+            for (int i = 0; i < texts.Length; i++)
             {
-                float width = column.Width * scale;
+                float width = widths[i] * scale;
                 RectangleF cell = new RectangleF(x, y, width - 4, font.GetHeight(graphics) + 2);
-                graphics.DrawString(text(column), font, Brushes.Black, cell, new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter });
+                graphics.DrawString(texts[i], font, Brushes.Black, cell, new StringFormat(StringFormatFlags.NoWrap) { Trimming = StringTrimming.EllipsisCharacter });
                 x += width;
             }
         }

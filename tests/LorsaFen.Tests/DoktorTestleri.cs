@@ -15,8 +15,18 @@ namespace LorsaFen.Tests
             Alan<TextEdit>(form, "adTextEdit").Text = ad;
             Alan<TextEdit>(form, "soyadTextEdit").Text = soyad;
             Alan<TextEdit>(form, "telefon1TextEdit").Text = telefon;
-            Alan<ComboBoxEdit>(form, "csBaslangicComboBoxEdit").EditValue = baslangic;
-            Alan<ComboBoxEdit>(form, "csBitisComboBoxEdit").EditValue = bitis;
+            SaatSec(Alan<ComboBoxEdit>(form, "csBaslangicComboBoxEdit"), baslangic);
+            SaatSec(Alan<ComboBoxEdit>(form, "csBitisComboBoxEdit"), bitis);
+        }
+
+        /// <summary>
+        /// Chooses an hour as a user does, in its own box; moving on to the next box leaves no
+        /// text highlighted in this one.
+        /// </summary>
+        private static void SaatSec(ComboBoxEdit kutu, string saat)
+        {
+            kutu.Focus();
+            kutu.EditValue = saat;
         }
 
         [Fact]
@@ -59,6 +69,11 @@ namespace LorsaFen.Tests
             Assert.Equal("Ali", dt.Rows[0]["ad"]);
             Assert.Equal("Kaya", dt.Rows[0]["soyad"]);
             Assert.Equal("Ayşe", dt.Rows[1]["ad"]);
+
+            // The first doctor has no picture: Düzenle reports the error instead of throwing.
+            Alan<TextEdit>(form, "adTextEdit").Text = "Veli";
+            Assert.StartsWith("Hata:", Assert.Single(Tikla(form, "barBtnDuzenle")));
+            Assert.Equal("Ali", VeriTabaniFixture.Oku("SELECT ad FROM tblDoktor ORDER BY ID").Rows[0]["ad"]);
             Kapat(form);
         }
 
@@ -68,6 +83,13 @@ namespace LorsaFen.Tests
             VeriTabaniFixture.Temizle("tblDoktor");
             frmDoktor form = new frmDoktor();
             form.Show();
+            // With no doctor there is nothing to delete, which Sil reports; after İptal of a new
+            // record Düzenle and Sil stay off.
+            Assert.StartsWith("Hata:", Tikla(form, "barBtnSil", DialogResult.Yes, DialogResult.OK)[1]);
+            Tikla(form, "barBtnYeniKayit");
+            Tikla(form, "barBtnIptal");
+            Assert.False(Alan<DevExpress.XtraBars.BarItem>(form, "barBtnSil").Enabled);
+            Assert.False(Alan<DevExpress.XtraBars.BarItem>(form, "barBtnDuzenle").Enabled);
             Tikla(form, "barBtnYeniKayit");
             Doldur(form, "", "", "", "", null, null);
             Assert.Equal(new[] { "Doktor ünvan alanı boş geçilemez" }, Tikla(form, "barBtnKaydet"));

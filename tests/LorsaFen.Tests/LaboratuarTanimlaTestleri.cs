@@ -23,6 +23,11 @@ namespace LorsaFen.Tests
             frmLaboratuarTanimla form = new frmLaboratuarTanimla();
             form.Show();
             Assert.False(Alan<DevExpress.XtraBars.BarItem>(form, "barBtnSil").Enabled);
+            // İptal of a new record on an empty table leaves no row to edit or delete.
+            Tikla(form, "barBtnYeniKayit");
+            Tikla(form, "barBtnIptal");
+            Assert.False(Alan<DevExpress.XtraBars.BarItem>(form, "barBtnSil").Enabled);
+            Assert.False(Alan<DevExpress.XtraBars.BarItem>(form, "barBtnDuzenle").Enabled);
             Tikla(form, "barBtnYeniKayit");
             Doldur(form, "Diş Lab", "Can Demir", "02121234567", "İstanbul");
             Assert.Equal(new[] { "İşlem tamamlandı" }, Tikla(form, "barBtnKaydet"));

@@ -1,11 +1,14 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraPrinting;
 using Xunit;
 using static LorsaFen.Tests.Yardimci;
 
@@ -52,6 +55,13 @@ namespace LorsaFen.Tests
             Assert.Equal("hekim", dt.Rows[0]["kullanici"]);
             Assert.Equal(DBNull.Value, dt.Rows[0]["geldigiTarih"]);
             Assert.Equal("", disler.SeciliDisler);
+
+            // Yazdır's preview is made from the grid's rows.
+            Tikla(form, "barBtnLabYazdir");
+            List<string[]> sayfa = Alan<List<string[]>>(Alan<PrintableComponentLink>(form, "printableComponentLab"), "lines");
+            Assert.Contains(sayfa, satir => Array.IndexOf(satir, "11,21") >= 0);
+            foreach (Form onizleme in Application.OpenForms.Cast<Form>().Where(f => f.Text == "Print Preview").ToList())
+                onizleme.Close();
 
             SatiraTikla(form, 0);
             Assert.Equal("11,21", disler.SeciliDisler);
